@@ -1,0 +1,38 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Talvera.AssetManagement.API.Client.State
+{
+    [GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class AssignAssetToUserResultInfo
+        : global::StrawberryShake.IOperationResultDataInfo
+    {
+        private readonly global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> _entityIds;
+        private readonly ulong _version;
+
+        public AssignAssetToUserResultInfo(
+            global::Talvera.AssetManagement.API.Client.State.AssetEntityData? assignAssetToUser,
+            global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds,
+            ulong version)
+        {
+            AssignAssetToUser = assignAssetToUser;
+            _entityIds = entityIds ?? throw new ArgumentNullException(nameof(entityIds));
+            _version = version;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.State.AssetEntityData? AssignAssetToUser { get; }
+
+        public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
+
+        public ulong Version => _version;
+
+        public global::StrawberryShake.IOperationResultDataInfo WithVersion(ulong version) => new global::Talvera.AssetManagement.API.Client.State.AssignAssetToUserResultInfo(
+            AssignAssetToUser,
+            _entityIds,
+            version
+        );
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Json;
+using StrawberryShake.Serialization;
+
+namespace Talvera.AssetManagement.API.Client.State
+{
+    [GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class DeactivateUserBuilder
+        : OperationResultBuilder<IDeactivateUserResult>
+    {
+        private readonly IEntityStore _entityStore;
+        private readonly IEntityIdSerializer _idSerializer;
+        private readonly ILeafValueParser<int, int> _intParser;
+
+        public DeactivateUserBuilder(
+            IEntityStore entityStore,
+            IEntityIdSerializer idSerializer,
+            IOperationResultDataFactory<IDeactivateUserResult> resultDataFactory,
+            ISerializerResolver serializerResolver)
+        {
+            _entityStore = entityStore ??
+                throw new System.ArgumentNullException(nameof(entityStore));
+            _idSerializer = idSerializer ??
+                throw new System.ArgumentNullException(nameof(idSerializer));
+            ResultDataFactory = resultDataFactory ??
+                throw new System.ArgumentNullException(
+                    nameof(resultDataFactory));
+
+            _intParser =
+                serializerResolver.GetLeafValueParser<int, int>("Int") ??
+                    throw new System.ArgumentException(
+                        "No serializer for type `Int` found.");
+        }
+
+        protected override IOperationResultDataFactory<IDeactivateUserResult>
+            ResultDataFactory { get; }
+
+        protected override IOperationResultDataInfo BuildData(JsonElement obj)
+        {
+            var updatedEntityIds = new HashSet<EntityId>();
+            IEntityStoreSnapshot? snapshot = null;
+
+            _entityStore.Update(session =>
+            {
+                snapshot = session.CurrentSnapshot;
+            });
+
+            return new DeactivateUserResultInfo(
+                Deserialize_IDeactivateUser_DeactivateUser(
+                    obj.GetPropertyOrNull("deactivateUser")),
+                updatedEntityIds,
+                snapshot!.Version);
+        }
+
+        private global::Talvera.AssetManagement.API.Client.State.UserEntityData? Deserialize_IDeactivateUser_DeactivateUser(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            if (obj.Value.ValueKind is JsonValueKind.Null)
+            {
+                return null;
+            }
+
+            string? typeName = obj.Value.GetProperty("__typename").GetString();
+            switch (typeName)
+            {
+                case "UserEntity":
+                {
+                    return new UserEntityData(
+                        typeName,
+                        Deserialize_NonNullableInt32(
+                            obj.GetPropertyOrNull("id")),
+                        null,
+                        null);
+                }
+
+                default:
+                    throw new System.NotSupportedException();
+            }
+        }
+
+        private int Deserialize_NonNullableInt32(JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new System.ArgumentNullException();
+            }
+
+            if (obj.Value.ValueKind is JsonValueKind.Null)
+            {
+                throw new System.ArgumentNullException();
+            }
+
+            return _intParser.Parse(obj.Value.GetInt32())!;
+        }
+    }
+}
