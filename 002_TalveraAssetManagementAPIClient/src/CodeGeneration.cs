@@ -816,6 +816,1002 @@ namespace Talvera.AssetManagement.API.Client
         }
     }
 
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class AssignAssetToUserResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.AssignAssetToUserResult>
+        , global::Talvera.AssetManagement.API.Client.IAssignAssetToUserResult
+    {
+        public AssignAssetToUserResult(global::Talvera.AssetManagement.API.Client.IAssignAssetToUser_AssignAssetToUser? assignAssetToUser)
+        {
+            AssignAssetToUser = assignAssetToUser;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.IAssignAssetToUser_AssignAssetToUser? AssignAssetToUser { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.AssignAssetToUserResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (AssignAssetToUser == null && other.AssignAssetToUser == null || AssignAssetToUser is {} __AssignAssetToUser
+                        && __AssignAssetToUser.Equals(other.AssignAssetToUser));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.AssignAssetToUserResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (AssignAssetToUser is not null)
+                {
+                    hash ^= 397 * AssignAssetToUser.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class AssignAssetToUser_AssignAssetToUser_AssetEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.AssignAssetToUser_AssignAssetToUser_AssetEntity>
+        , global::Talvera.AssetManagement.API.Client.IAssignAssetToUser_AssignAssetToUser
+    {
+        public AssignAssetToUser_AssignAssetToUser_AssetEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.AssignAssetToUser_AssignAssetToUser_AssetEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.AssignAssetToUser_AssignAssetToUser_AssetEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class CreateAssetResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.CreateAssetResult>
+        , global::Talvera.AssetManagement.API.Client.ICreateAssetResult
+    {
+        public CreateAssetResult(global::Talvera.AssetManagement.API.Client.ICreateAsset_CreateAsset? createAsset)
+        {
+            CreateAsset = createAsset;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.ICreateAsset_CreateAsset? CreateAsset { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.CreateAssetResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (CreateAsset == null && other.CreateAsset == null || CreateAsset is {} __CreateAsset
+                        && __CreateAsset.Equals(other.CreateAsset));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.CreateAssetResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (CreateAsset is not null)
+                {
+                    hash ^= 397 * CreateAsset.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class CreateUserResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.CreateUserResult>
+        , global::Talvera.AssetManagement.API.Client.ICreateUserResult
+    {
+        public CreateUserResult(global::Talvera.AssetManagement.API.Client.ICreateUser_CreateUser? createUser)
+        {
+            CreateUser = createUser;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.ICreateUser_CreateUser? CreateUser { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.CreateUserResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (CreateUser == null && other.CreateUser == null || CreateUser is {} __CreateUser
+                        && __CreateUser.Equals(other.CreateUser));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.CreateUserResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (CreateUser is not null)
+                {
+                    hash ^= 397 * CreateUser.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class DeactivateUserResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.DeactivateUserResult>
+        , global::Talvera.AssetManagement.API.Client.IDeactivateUserResult
+    {
+        public DeactivateUserResult(global::Talvera.AssetManagement.API.Client.IDeactivateUser_DeactivateUser? deactivateUser)
+        {
+            DeactivateUser = deactivateUser;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.IDeactivateUser_DeactivateUser? DeactivateUser { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.DeactivateUserResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (DeactivateUser == null && other.DeactivateUser == null || DeactivateUser is {} __DeactivateUser
+                        && __DeactivateUser.Equals(other.DeactivateUser));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.DeactivateUserResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (DeactivateUser is not null)
+                {
+                    hash ^= 397 * DeactivateUser.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class DeactivateUser_DeactivateUser_UserEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.DeactivateUser_DeactivateUser_UserEntity>
+        , global::Talvera.AssetManagement.API.Client.IDeactivateUser_DeactivateUser
+    {
+        public DeactivateUser_DeactivateUser_UserEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.DeactivateUser_DeactivateUser_UserEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.DeactivateUser_DeactivateUser_UserEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class DeleteAssetResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.DeleteAssetResult>
+        , global::Talvera.AssetManagement.API.Client.IDeleteAssetResult
+    {
+        public DeleteAssetResult(global::Talvera.AssetManagement.API.Client.IDeleteAsset_DeleteAsset? deleteAsset)
+        {
+            DeleteAsset = deleteAsset;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.IDeleteAsset_DeleteAsset? DeleteAsset { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.DeleteAssetResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (DeleteAsset == null && other.DeleteAsset == null || DeleteAsset is {} __DeleteAsset
+                        && __DeleteAsset.Equals(other.DeleteAsset));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.DeleteAssetResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (DeleteAsset is not null)
+                {
+                    hash ^= 397 * DeleteAsset.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class DeleteAsset_DeleteAsset_AssetEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.DeleteAsset_DeleteAsset_AssetEntity>
+        , global::Talvera.AssetManagement.API.Client.IDeleteAsset_DeleteAsset
+    {
+        public DeleteAsset_DeleteAsset_AssetEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.DeleteAsset_DeleteAsset_AssetEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.DeleteAsset_DeleteAsset_AssetEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class SetAssetStatusToErasedResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.SetAssetStatusToErasedResult>
+        , global::Talvera.AssetManagement.API.Client.ISetAssetStatusToErasedResult
+    {
+        public SetAssetStatusToErasedResult(global::Talvera.AssetManagement.API.Client.ISetAssetStatusToErased_SetAssetStatusToErased? setAssetStatusToErased)
+        {
+            SetAssetStatusToErased = setAssetStatusToErased;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.ISetAssetStatusToErased_SetAssetStatusToErased? SetAssetStatusToErased { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.SetAssetStatusToErasedResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (SetAssetStatusToErased == null && other.SetAssetStatusToErased == null || SetAssetStatusToErased is {} __SetAssetStatusToErased
+                        && __SetAssetStatusToErased.Equals(other.SetAssetStatusToErased));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.SetAssetStatusToErasedResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (SetAssetStatusToErased is not null)
+                {
+                    hash ^= 397 * SetAssetStatusToErased.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class SetAssetStatusToErased_SetAssetStatusToErased_AssetEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.SetAssetStatusToErased_SetAssetStatusToErased_AssetEntity>
+        , global::Talvera.AssetManagement.API.Client.ISetAssetStatusToErased_SetAssetStatusToErased
+    {
+        public SetAssetStatusToErased_SetAssetStatusToErased_AssetEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.SetAssetStatusToErased_SetAssetStatusToErased_AssetEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.SetAssetStatusToErased_SetAssetStatusToErased_AssetEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class SetAssetStatusToInStockResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStockResult>
+        , global::Talvera.AssetManagement.API.Client.ISetAssetStatusToInStockResult
+    {
+        public SetAssetStatusToInStockResult(global::Talvera.AssetManagement.API.Client.ISetAssetStatusToInStock_SetAssetStatusToInStock? setAssetStatusToInStock)
+        {
+            SetAssetStatusToInStock = setAssetStatusToInStock;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.ISetAssetStatusToInStock_SetAssetStatusToInStock? SetAssetStatusToInStock { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStockResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (SetAssetStatusToInStock == null && other.SetAssetStatusToInStock == null || SetAssetStatusToInStock is {} __SetAssetStatusToInStock
+                        && __SetAssetStatusToInStock.Equals(other.SetAssetStatusToInStock));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStockResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (SetAssetStatusToInStock is not null)
+                {
+                    hash ^= 397 * SetAssetStatusToInStock.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class SetAssetStatusToInStock_SetAssetStatusToInStock_AssetEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStock_SetAssetStatusToInStock_AssetEntity>
+        , global::Talvera.AssetManagement.API.Client.ISetAssetStatusToInStock_SetAssetStatusToInStock
+    {
+        public SetAssetStatusToInStock_SetAssetStatusToInStock_AssetEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStock_SetAssetStatusToInStock_AssetEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.SetAssetStatusToInStock_SetAssetStatusToInStock_AssetEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class UnassignAssetFromUserResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.UnassignAssetFromUserResult>
+        , global::Talvera.AssetManagement.API.Client.IUnassignAssetFromUserResult
+    {
+        public UnassignAssetFromUserResult(global::Talvera.AssetManagement.API.Client.IUnassignAssetFromUser_UnassignAssetFromUser? unassignAssetFromUser)
+        {
+            UnassignAssetFromUser = unassignAssetFromUser;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.IUnassignAssetFromUser_UnassignAssetFromUser? UnassignAssetFromUser { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.UnassignAssetFromUserResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (UnassignAssetFromUser == null && other.UnassignAssetFromUser == null || UnassignAssetFromUser is {} __UnassignAssetFromUser
+                        && __UnassignAssetFromUser.Equals(other.UnassignAssetFromUser));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.UnassignAssetFromUserResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (UnassignAssetFromUser is not null)
+                {
+                    hash ^= 397 * UnassignAssetFromUser.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class UnassignAssetFromUser_UnassignAssetFromUser_AssetEntity
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.UnassignAssetFromUser_UnassignAssetFromUser_AssetEntity>
+        , global::Talvera.AssetManagement.API.Client.IUnassignAssetFromUser_UnassignAssetFromUser
+    {
+        public UnassignAssetFromUser_UnassignAssetFromUser_AssetEntity(int id)
+        {
+            Id = id;
+        }
+
+        public int Id { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.UnassignAssetFromUser_UnassignAssetFromUser_AssetEntity? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return object.Equals(Id, other.Id);
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.UnassignAssetFromUser_UnassignAssetFromUser_AssetEntity)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                hash ^= 397 * Id.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
+    public class UpdateAssetResult
+        : global::System.IEquatable<global::Talvera.AssetManagement.API.Client.UpdateAssetResult>
+        , global::Talvera.AssetManagement.API.Client.IUpdateAssetResult
+    {
+        public UpdateAssetResult(global::Talvera.AssetManagement.API.Client.IUpdateAsset_UpdateAsset? updateAsset)
+        {
+            UpdateAsset = updateAsset;
+        }
+
+        public global::Talvera.AssetManagement.API.Client.IUpdateAsset_UpdateAsset? UpdateAsset { get; }
+
+        public virtual bool Equals(global::Talvera.AssetManagement.API.Client.UpdateAssetResult? other)
+        {
+            if (other is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            if (other.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return (UpdateAsset == null && other.UpdateAsset == null || UpdateAsset is {} __UpdateAsset
+                        && __UpdateAsset.Equals(other.UpdateAsset));
+        }
+
+        public override bool Equals(object? obj)
+        {
+            if (obj is null)
+            {
+                return false;
+            }
+
+            if (global::System.Object.ReferenceEquals(this, obj))
+            {
+                return true;
+            }
+
+            if (obj.GetType() != GetType())
+            {
+                return false;
+            }
+
+            return Equals((global::Talvera.AssetManagement.API.Client.UpdateAssetResult)obj);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = 5;
+                if (UpdateAsset is not null)
+                {
+                    hash ^= 397 * UpdateAsset.GetHashCode();
+                }
+
+                return hash;
+            }
+        }
+    }
+
     /// <summary>
     /// Represents a AssignAssetToUserInput value
     /// </summary>

@@ -364,6 +364,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface ICreateAsset_CreateAsset_AssetEntity : global::Talvera.AssetManagement.API.Client.ICreateAsset_CreateAsset
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface ICreateUserResult
     {
         /// <summary>
@@ -386,6 +391,11 @@ namespace Talvera.AssetManagement.API.Client
         /// explicitly.
         /// </summary>
         bool? IsActive { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface ICreateUser_CreateUser_UserEntity : global::Talvera.AssetManagement.API.Client.ICreateUser_CreateUser
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -522,6 +532,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IUpdateAsset_UpdateAsset_AssetEntity : global::Talvera.AssetManagement.API.Client.IUpdateAsset_UpdateAsset
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface IGetAssetsForUserWithStatusResult
     {
         /// <summary>
@@ -546,6 +561,11 @@ namespace Talvera.AssetManagement.API.Client
         /// Not nullable: every usage row returned here carries its asset.
         /// </summary>
         global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage_Asset Asset { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUserWithStatus_Usage_UsageHistory : global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -574,6 +594,11 @@ namespace Talvera.AssetManagement.API.Client
         string? AdminRights { get; }
         bool? HandOverDocument { get; }
         string? Comments { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUserWithStatus_Usage_Asset_Asset : global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage_Asset
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -616,6 +641,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssets_Assets_Asset : global::Talvera.AssetManagement.API.Client.IGetAssets_Assets
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface IGetAssets_Assets_CurrentUsageHistory
     {
         /// <summary>
@@ -628,6 +658,11 @@ namespace Talvera.AssetManagement.API.Client
         /// values.
         /// </summary>
         global::Talvera.AssetManagement.API.Client.Statusses? Status { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssets_Assets_CurrentUsageHistory_UsageHistory : global::Talvera.AssetManagement.API.Client.IGetAssets_Assets_CurrentUsageHistory
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -654,6 +689,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUser_Users_User : global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface IGetAssetsForUser_Users_UsageHistories
     {
         /// <summary>
@@ -667,6 +707,11 @@ namespace Talvera.AssetManagement.API.Client
         /// refers to it.
         /// </summary>
         global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset Asset { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUser_Users_UsageHistories_UsageHistory : global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -703,6 +748,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUser_Users_UsageHistories_Asset_Asset : global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface IGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory
     {
         /// <summary>
@@ -714,6 +764,11 @@ namespace Talvera.AssetManagement.API.Client
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory_UsageHistory : global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory
+    {
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
     public partial interface IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories
     {
         /// <summary>
@@ -722,6 +777,11 @@ namespace Talvera.AssetManagement.API.Client
         int? UserId { get; }
         global::System.DateTimeOffset? Date { get; }
         global::Talvera.AssetManagement.API.Client.Statusses? Status { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories_UsageHistory : global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories
+    {
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
@@ -743,6 +803,11 @@ namespace Talvera.AssetManagement.API.Client
         /// Null means the server sent no value; do not read it as false.
         /// </summary>
         bool? IsActive { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "13.8.1.0")]
+    public partial interface IGetUsers_Users_User : global::Talvera.AssetManagement.API.Client.IGetUsers_Users
+    {
     }
 
     /// <summary>

@@ -96,12 +96,12 @@ public class Home : ComponentBase
 					.Where(asset =>
 					{
 						// An asset counts only if its newest usage history, by Date, is
-						// CurrentlyInUse and belongs to this user. For example, an asset lent to
+						// Active and belongs to this user. For example, an asset lent to
 						// this user and later handed to someone else has a newer entry for that
 						// other user, so it is dropped from the list.
 						var latestUsageHistory = asset.UsageHistories.OrderByDescending(uh => uh.Date).FirstOrDefault();
 						return latestUsageHistory != null &&
-							   latestUsageHistory.Status == Statusses.CurrentlyInUse &&
+							   latestUsageHistory.Status == Statusses.Active &&
 							   latestUsageHistory.UserId == userId;
 					})
 					.ToList();

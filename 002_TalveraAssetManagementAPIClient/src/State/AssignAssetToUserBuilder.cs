@@ -27,7 +27,7 @@ namespace Talvera.AssetManagement.API.Client.State
             return new global::Talvera.AssetManagement.API.Client.State.AssignAssetToUserResultInfo(Deserialize_IAssignAssetToUser_AssignAssetToUser(obj.GetPropertyOrNull("assignAssetToUser")), entityIds, snapshot.Version);
         }
         
-        private global::Talvera.AssetManagement.API.Client.AssetEntityData? Deserialize_IAssignAssetToUser_AssignAssetToUser(global::System.Text.Json.JsonElement? obj)
+        private global::Talvera.AssetManagement.API.Client.State.AssetEntityData? Deserialize_IAssignAssetToUser_AssignAssetToUser(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -41,7 +41,7 @@ namespace Talvera.AssetManagement.API.Client.State
             switch (__typename)
             {
                 case "AssetEntity":
-                    return new global::Talvera.AssetManagement.API.Client.AssetEntityData(__typename, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")));
+                    return new global::Talvera.AssetManagement.API.Client.State.AssetEntityData(__typename, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")));
                 default:
                             throw new global::System.NotSupportedException();
             }

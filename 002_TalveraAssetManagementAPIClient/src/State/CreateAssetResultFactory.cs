@@ -65,8 +65,8 @@ namespace Talvera.AssetManagement.API.Client.State
                 string? pukCode = data.PukCode;
                 string? licenseplateNumber = data.LicenseplateNumber;
                 string? environment = data.Environment;
-                int? adminRights = data.AdminRights;
-                string? handOverDocument = data.HandOverDocument;
+                string? adminRights = data.AdminRights;
+                bool? handOverDocument = data.HandOverDocument;
                 string? comments = data.Comments;
 
                 entity = new global::Talvera.AssetManagement.API.Client.CreateAsset_CreateAsset_AssetEntity(id, barcode, actabyteID, owner, deletedBy, location, dataBearer, kind, brand, model, serialNumber, imeiNumber, mobileNumber, simcardNumber, pukCode, licenseplateNumber, environment, adminRights, handOverDocument, comments);

@@ -82,7 +82,7 @@ namespace Talvera.AssetManagement.API.Client.State
             {
                 snapshot = session.CurrentSnapshot;
             });
-            return new global::Talvera.AssetManagement.API.Client.GetAssetsForUserResultInfo(
+            return new global::Talvera.AssetManagement.API.Client.State.GetAssetsForUserResultInfo(
                 Deserialize_NonNullableIGetAssetsForUser_UsersNonNullableArray(
                     obj.GetPropertyOrNull("users")),updatedEntityIds, snapshot.Version);
         }

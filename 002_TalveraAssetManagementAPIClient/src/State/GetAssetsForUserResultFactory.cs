@@ -19,21 +19,21 @@ namespace Talvera.AssetManagement.API.Client.State
             throw new global::System.ArgumentException("GetAssetsForUserResultInfo expected.");
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users> MapNonNullableIGetAssetsForUser_UsersNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UserData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users> MapNonNullableIGetAssetsForUser_UsersNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UserData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users> users = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users>();
-            foreach (global::Talvera.AssetManagement.API.Client.UserData? usersItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.UserData? usersItem in list)
             {
                 users.Add(MapNonNullableIGetAssetsForUser_Users(usersItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users>)users;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users MapNonNullableIGetAssetsForUser_Users(global::Talvera.AssetManagement.API.Client.UserData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users MapNonNullableIGetAssetsForUser_Users(global::Talvera.AssetManagement.API.Client.State.UserData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users users = null!;
             if (data!.__typename == "User")
@@ -47,21 +47,21 @@ namespace Talvera.AssetManagement.API.Client.State
             return users;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories> MapNonNullableIGetAssetsForUser_Users_UsageHistoriesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories> MapNonNullableIGetAssetsForUser_Users_UsageHistoriesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories> usageHistories = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories>();
-            foreach (global::Talvera.AssetManagement.API.Client.UsageHistoryData? usageHistoriesItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? usageHistoriesItem in list)
             {
                 usageHistories.Add(MapNonNullableIGetAssetsForUser_Users_UsageHistories(usageHistoriesItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories>)usageHistories;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories MapNonNullableIGetAssetsForUser_Users_UsageHistories(global::Talvera.AssetManagement.API.Client.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories MapNonNullableIGetAssetsForUser_Users_UsageHistories(global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories usageHistories = null!;
             if (data!.__typename == "UsageHistory")
@@ -75,7 +75,7 @@ namespace Talvera.AssetManagement.API.Client.State
             return usageHistories;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset(global::Talvera.AssetManagement.API.Client.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset(global::Talvera.AssetManagement.API.Client.State.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset asset = null!;
             if (data!.__typename == "Asset")
@@ -93,7 +93,7 @@ namespace Talvera.AssetManagement.API.Client.State
             return asset;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory? MapIGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory(global::Talvera.AssetManagement.API.Client.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory? MapIGetAssetsForUser_Users_UsageHistories_Asset_CurrentUsageHistory(global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {
@@ -111,21 +111,21 @@ namespace Talvera.AssetManagement.API.Client.State
             return currentUsageHistory;
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories> MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset_UsageHistoriesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories> MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset_UsageHistoriesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories> usageHistories = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories>();
-            foreach (global::Talvera.AssetManagement.API.Client.UsageHistoryData? usageHistoriesItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? usageHistoriesItem in list)
             {
                 usageHistories.Add(MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories(usageHistoriesItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories>)usageHistories;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories(global::Talvera.AssetManagement.API.Client.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories MapNonNullableIGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories(global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUser_Users_UsageHistories_Asset_UsageHistories usageHistories = null!;
             if (data!.__typename == "UsageHistory")

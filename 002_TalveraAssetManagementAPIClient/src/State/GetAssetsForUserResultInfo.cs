@@ -3,13 +3,13 @@ namespace Talvera.AssetManagement.API.Client.State
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
     public class GetAssetsForUserResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
-        public GetAssetsForUserResultInfo(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UserData?> users, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
+        public GetAssetsForUserResultInfo(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UserData?> users, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
         {
             Users = users;
             _entityIds = entityIds ?? throw new global::System.ArgumentNullException(nameof(entityIds));
             _version = version;
         }
-        public global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UserData?> Users { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UserData?> Users { get; }
         private readonly global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> _entityIds;
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
         private readonly ulong _version;

@@ -19,21 +19,21 @@ namespace Talvera.AssetManagement.API.Client.State
             throw new global::System.ArgumentException("GetAssetsForUserWithStatusResultInfo expected.");
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage> MapNonNullableIGetAssetsForUserWithStatus_UsageNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage> MapNonNullableIGetAssetsForUserWithStatus_UsageNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UsageHistoryData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage> usage = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage>();
-            foreach (global::Talvera.AssetManagement.API.Client.UsageHistoryData? usageItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? usageItem in list)
             {
                 usage.Add(MapNonNullableIGetAssetsForUserWithStatus_Usage(usageItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage>)usage;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage MapNonNullableIGetAssetsForUserWithStatus_Usage(global::Talvera.AssetManagement.API.Client.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage MapNonNullableIGetAssetsForUserWithStatus_Usage(global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage usage = null!;
             if (data!.__typename == "UsageHistory")
@@ -51,7 +51,7 @@ namespace Talvera.AssetManagement.API.Client.State
             return usage;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage_Asset MapNonNullableIGetAssetsForUserWithStatus_Usage_Asset(global::Talvera.AssetManagement.API.Client.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage_Asset MapNonNullableIGetAssetsForUserWithStatus_Usage_Asset(global::Talvera.AssetManagement.API.Client.State.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssetsForUserWithStatus_Usage_Asset asset = null!;
             if (data!.__typename == "Asset")

@@ -19,21 +19,21 @@ namespace Talvera.AssetManagement.API.Client.State
             throw new global::System.ArgumentException("GetAssetsResultInfo expected.");
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssets_Assets> MapNonNullableIGetAssets_AssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.AssetData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssets_Assets> MapNonNullableIGetAssets_AssetsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.AssetData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetAssets_Assets> assets = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetAssets_Assets>();
-            foreach (global::Talvera.AssetManagement.API.Client.AssetData? assetsItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.AssetData? assetsItem in list)
             {
                 assets.Add(MapNonNullableIGetAssets_Assets(assetsItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetAssets_Assets>)assets;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssets_Assets MapNonNullableIGetAssets_Assets(global::Talvera.AssetManagement.API.Client.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssets_Assets MapNonNullableIGetAssets_Assets(global::Talvera.AssetManagement.API.Client.State.AssetData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetAssets_Assets assets = null!;
             if (data!.__typename == "Asset")
@@ -51,7 +51,7 @@ namespace Talvera.AssetManagement.API.Client.State
             return assets;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetAssets_Assets_CurrentUsageHistory? MapIGetAssets_Assets_CurrentUsageHistory(global::Talvera.AssetManagement.API.Client.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetAssets_Assets_CurrentUsageHistory? MapIGetAssets_Assets_CurrentUsageHistory(global::Talvera.AssetManagement.API.Client.State.UsageHistoryData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {

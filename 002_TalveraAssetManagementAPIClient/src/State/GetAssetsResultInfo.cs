@@ -3,13 +3,13 @@ namespace Talvera.AssetManagement.API.Client.State
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
     public class GetAssetsResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
-        public GetAssetsResultInfo(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.AssetData?> assets, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
+        public GetAssetsResultInfo(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.AssetData?> assets, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
         {
             Assets = assets;
             _entityIds = entityIds ?? throw new global::System.ArgumentNullException(nameof(entityIds));
             _version = version;
         }
-        public global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.AssetData?> Assets { get; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.AssetData?> Assets { get; }
         private readonly global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> _entityIds;
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
         private readonly ulong _version;

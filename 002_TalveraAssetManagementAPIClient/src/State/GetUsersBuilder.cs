@@ -68,7 +68,7 @@ namespace Talvera.AssetManagement.API.Client.State
             {
                 snapshot = session.CurrentSnapshot;
             });
-            return new global::Talvera.AssetManagement.API.Client.GetUsersResultInfo(
+            return new global::Talvera.AssetManagement.API.Client.State.GetUsersResultInfo(
                 Deserialize_NonNullableIGetUsers_UsersNonNullableArray(
                     obj.GetPropertyOrNull("users")),updatedEntityIds, snapshot.Version);
         }

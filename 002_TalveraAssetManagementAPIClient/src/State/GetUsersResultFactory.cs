@@ -19,21 +19,21 @@ namespace Talvera.AssetManagement.API.Client.State
             throw new global::System.ArgumentException("GetUsersResultInfo expected.");
         }
         
-        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetUsers_Users> MapNonNullableIGetUsers_UsersNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.UserData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetUsers_Users> MapNonNullableIGetUsers_UsersNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.State.UserData?>? list, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
             global::System.Collections.Generic.IList<global::Talvera.AssetManagement.API.Client.IGetUsers_Users> users = new global::System.Collections.Generic.List<global::Talvera.AssetManagement.API.Client.IGetUsers_Users>();
-            foreach (global::Talvera.AssetManagement.API.Client.UserData? usersItem in list)
+            foreach (global::Talvera.AssetManagement.API.Client.State.UserData? usersItem in list)
             {
                 users.Add(MapNonNullableIGetUsers_Users(usersItem, snapshot));
             }
             return (global::System.Collections.Generic.IReadOnlyList<global::Talvera.AssetManagement.API.Client.IGetUsers_Users>)users;
         }
         
-        private global::Talvera.AssetManagement.API.Client.IGetUsers_Users MapNonNullableIGetUsers_Users(global::Talvera.AssetManagement.API.Client.UserData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IGetUsers_Users MapNonNullableIGetUsers_Users(global::Talvera.AssetManagement.API.Client.State.UserData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             global::Talvera.AssetManagement.API.Client.IGetUsers_Users users = null!;
             if (data!.__typename == "User")

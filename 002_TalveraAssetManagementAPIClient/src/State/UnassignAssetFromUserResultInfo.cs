@@ -3,13 +3,13 @@ namespace Talvera.AssetManagement.API.Client.State
     [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "13.8.1.0")]
     public class UnassignAssetFromUserResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
-        public UnassignAssetFromUserResultInfo(global::Talvera.AssetManagement.API.Client.AssetEntityData unassignAssetFromUser, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
+        public UnassignAssetFromUserResultInfo(global::Talvera.AssetManagement.API.Client.State.AssetEntityData unassignAssetFromUser, global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> entityIds, ulong version)
         {
             UnassignAssetFromUser = unassignAssetFromUser;
             _entityIds = entityIds ?? throw new global::System.ArgumentNullException(nameof(entityIds));
             _version = version;
         }
-        public global::Talvera.AssetManagement.API.Client.AssetEntityData UnassignAssetFromUser { get; }
+        public global::Talvera.AssetManagement.API.Client.State.AssetEntityData UnassignAssetFromUser { get; }
         private readonly global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> _entityIds;
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => _entityIds;
         private readonly ulong _version;

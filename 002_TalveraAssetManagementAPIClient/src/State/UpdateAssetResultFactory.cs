@@ -19,7 +19,7 @@ namespace Talvera.AssetManagement.API.Client.State
             throw new global::System.ArgumentException("UpdateAssetResultInfo expected.");
         }
         
-        private global::Talvera.AssetManagement.API.Client.IUpdateAsset_UpdateAsset? MapIUpdateAsset_UpdateAsset(global::Talvera.AssetManagement.API.Client.AssetEntityData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
+        private global::Talvera.AssetManagement.API.Client.IUpdateAsset_UpdateAsset? MapIUpdateAsset_UpdateAsset(global::Talvera.AssetManagement.API.Client.State.AssetEntityData? data, global::StrawberryShake.IEntityStoreSnapshot snapshot)
         {
             if (data is null)
             {
