@@ -49,9 +49,9 @@ public class HomeTests : PageContext
         await NewUser("Ann Smith");
         var cut = await RenderWith("Ann Smith");
 
-        Button(cut, "Add New User").Click();
-        cut.Find("input.nice-input").Change("Carl Brown");
-        Button(cut, "Add").Click();
+        await On(() => Button(cut, "Add New User").Click());
+        await On(() => cut.Find("input.nice-input").Change("Carl Brown"));
+        await On(() => Button(cut, "Add").Click());
 
         await Eventually(() => Assert.Contains("Success: A user with username 'Carl Brown' has been added.", Messages));
         Assert.True((await StoredUser("Carl Brown")).IsActive);
@@ -68,11 +68,11 @@ public class HomeTests : PageContext
         await Server.Client.UnassignAssetFromUser.ExecuteAsync(new UnassignAssetFromUserInput { AssetId = returned, UserId = ann });
         var cut = await RenderWith("Ann Smith");
 
-        Row(cut, "Ann Smith").Click();
+        await On(() => Row(cut, "Ann Smith").Click());
 
         await Eventually(() => Row(cut, "BC-HELD"));
         Assert.DoesNotContain("BC-RETURNED", cut.Markup);
-        Row(cut, "BC-HELD").Click();
+        await On(() => Row(cut, "BC-HELD").Click());
         Assert.EndsWith($"/Assets/{held}", Services.GetRequiredService<NavigationManager>().Uri);
     }
 
@@ -81,10 +81,10 @@ public class HomeTests : PageContext
     {
         await NewUser("Ann Smith");
         var cut = await RenderWith("Ann Smith");
-        Row(cut, "Ann Smith").Click();
+        await On(() => Row(cut, "Ann Smith").Click());
         await Eventually(() => Button(cut, "Deactivate User"));
 
-        Button(cut, "Deactivate User").Click();
+        await On(() => Button(cut, "Deactivate User").Click());
 
         await Eventually(() => Assert.Contains("Success: Ann Smith has been Deactivated.", Messages));
         Assert.False((await StoredUser("Ann Smith")).IsActive);
@@ -95,11 +95,11 @@ public class HomeTests : PageContext
     {
         await NewUser("Ann Smith");
         var cut = await RenderWith("Ann Smith");
-        Button(cut, "Add New User").Click();
+        await On(() => Button(cut, "Add New User").Click());
 
-        Button(cut, "Add").Click();
-        cut.Find("input.nice-input").Change(new string('x', 31));
-        Button(cut, "Add").Click();
+        await On(() => Button(cut, "Add").Click());
+        await On(() => cut.Find("input.nice-input").Change(new string('x', 31)));
+        await On(() => Button(cut, "Add").Click());
 
         Assert.Equal(2, Messages.Count(m => m == "Username must not be empty and cannot exceed 30 characters."));
         Assert.Single((await Server.Client.GetUsers.ExecuteAsync()).Data!.Users);
@@ -112,7 +112,7 @@ public class HomeTests : PageContext
         await NewAssetFor(ann, "BC-HELD");
         var cut = await RenderWith("Ann Smith");
 
-        Row(cut, "Ann Smith").Click();
+        await On(() => Row(cut, "Ann Smith").Click());
 
         await Eventually(() => Row(cut, "BC-HELD"));
         Assert.DoesNotContain(cut.FindAll("button"), b => b.TextContent.Trim() == "Deactivate User");

@@ -4,9 +4,6 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.DependencyInjection;
 using Radzen;
 
-// The page tests race real HTTP against the renderer; run one test at a time, as one browser would.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Talvera.AssetManagement.Tests;
 
 /// <summary>
@@ -24,17 +21,23 @@ public abstract class PageContext : BunitContext, IAsyncLifetime
         JSInterop.Invocations["updateMessageContainer"].Select(i => (string)i.Arguments[0]!);
 
     /// <summary>
-    /// Polls, since a message reaches JSInterop after the page's last render and so wakes no
-    /// render-driven wait.
+    /// Runs a user action on the renderer's dispatcher, as the browser's single thread would, so it
+    /// never overlaps a render.
     /// </summary>
-    protected static async Task Eventually(Action assertion)
+    protected Task On(Action action) => Renderer.Dispatcher.InvokeAsync(action);
+
+    /// <summary>
+    /// Polls on the renderer's dispatcher, since a message reaches JSInterop after the page's last
+    /// render and so wakes no render-driven wait.
+    /// </summary>
+    protected async Task Eventually(Action assertion)
     {
         var deadline = DateTime.UtcNow.AddSeconds(10);
         while (true)
         {
             try
             {
-                assertion();
+                await On(assertion);
                 return;
             }
             catch (Exception) when (DateTime.UtcNow < deadline)
@@ -54,6 +57,7 @@ public abstract class PageContext : BunitContext, IAsyncLifetime
     {
         Server = await ServerHost.StartAsync();
         ServerHost.AddClient(Services, Server.GraphQLAddress);
+        Services.AddHttpClient("AssetManagement").AddHttpMessageHandler(() => new AfterRender(() => Renderer.Dispatcher));
         Services.AddRadzenComponents();
         JSInterop.Mode = JSRuntimeMode.Loose;
         JSInterop.Setup<bool>("confirm", _ => true).SetResult(true);
@@ -63,5 +67,19 @@ public abstract class PageContext : BunitContext, IAsyncLifetime
     {
         await base.DisposeAsync();
         await Server.DisposeAsync();
+    }
+
+    /// <summary>
+    /// Hands a response on only once the renderer has finished its current work, as in the
+    /// browser, where the network answers only after the page's thread is free again.
+    /// </summary>
+    private sealed class AfterRender(Func<Dispatcher> dispatcher) : DelegatingHandler
+    {
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            var response = await base.SendAsync(request, cancellationToken);
+            await dispatcher().InvokeAsync(() => { });
+            return response;
+        }
     }
 }
