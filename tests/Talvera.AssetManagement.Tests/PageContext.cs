@@ -4,6 +4,9 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.DependencyInjection;
 using Radzen;
 
+// One test at a time: the page tests time real HTTP against the renderer, as one browser would.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Talvera.AssetManagement.Tests;
 
 /// <summary>
