@@ -63,11 +63,6 @@ namespace StrawberryShake.Transport.Http
         {
             try
             {
-                if (request.Files is { Count: > 0 })
-                {
-                    throw new GraphQLClientException("File uploads are not supported.");
-                }
-
                 HttpClient client = _createClient();
                 using var content = new ByteArrayContent(CreateRequestBody(request));
                 content.Headers.ContentType = new MediaTypeHeaderValue("application/json") { CharSet = "utf-8" };
