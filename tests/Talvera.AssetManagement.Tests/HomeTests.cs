@@ -46,8 +46,10 @@ public class HomeTests : PageContext
     [Fact]
     public async Task Adding_a_user_creates_shows_and_selects_it()
     {
-        await NewUser("Ann Smith");
-        var cut = await RenderWith("Ann Smith");
+        // Ten active users fill the grid's first page, so the new user starts page 2.
+        for (var i = 1; i <= 10; i++)
+            await NewUser($"User {i:00}");
+        var cut = await RenderWith("User 01");
 
         await On(() => Button(cut, "Add New User").Click());
         await On(() => cut.Find("input.nice-input").Change("Carl Brown"));

@@ -151,8 +151,10 @@ public class Home : ComponentBase
 				Users = result!.Data!.Users;
 
 				showAddUserSection = false;
-				// The new user is taken to be the last entry of the refreshed list. The grid moves
-				// to its last page first so that row is on screen when it is selected.
+				// The new user is taken to be the last entry of the refreshed list. The page renders
+				// the new list into the grid, which then moves to its last page so that row is on
+				// screen when it is selected.
+				StateHasChanged();
 				await UserGrid.LastPage();
 				await UserGrid.SelectRow(Users.Last());
 				isLoading = false;
