@@ -73,14 +73,15 @@ public abstract class PageContext : BunitContext, IAsyncLifetime
     }
 
     /// <summary>
-    /// Hands a response on only once the renderer has finished its current work, as in the
-    /// browser, where the network answers only after the page's thread is free again.
+    /// Hands a response on only a moment later and once the renderer has finished its current work,
+    /// as in the browser, where the network answers only after the page's thread is free again.
     /// </summary>
     private sealed class AfterRender(Func<Dispatcher> dispatcher) : DelegatingHandler
     {
         protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             var response = await base.SendAsync(request, cancellationToken);
+            await Task.Delay(20, cancellationToken);
             await dispatcher().InvokeAsync(() => { });
             return response;
         }
