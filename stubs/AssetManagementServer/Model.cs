@@ -20,9 +20,6 @@ public enum Statusses
 public sealed class Store
 {
     private readonly object _gate = new();
-    private readonly List<User> _users = new();
-    private readonly List<Asset> _assets = new();
-    private readonly List<UsageHistory> _usage = new();
 
     public T Locked<T>(Func<T> action)
     {
@@ -32,24 +29,24 @@ public sealed class Store
         }
     }
 
-    public List<User> Users => _users;
-    public List<Asset> Assets => _assets;
-    public List<UsageHistory> Usage => _usage;
+    public List<User> Users { get; } = new();
+    public List<Asset> Assets { get; } = new();
+    public List<UsageHistory> Usage { get; } = new();
 
-    public int NextUserId() => _users.Count == 0 ? 1 : _users.Max(u => u.Id) + 1;
-    public int NextAssetId() => _assets.Count == 0 ? 1 : _assets.Max(a => a.Id) + 1;
+    public int NextUserId() => Users.Count == 0 ? 1 : Users.Max(u => u.Id) + 1;
+    public int NextAssetId() => Assets.Count == 0 ? 1 : Assets.Max(a => a.Id) + 1;
 
     public User FindUser(int id) =>
-        _users.FirstOrDefault(u => u.Id == id) ?? throw new GraphQLException($"No user with id {id}.");
+        Users.FirstOrDefault(u => u.Id == id) ?? throw new GraphQLException($"No user with id {id}.");
 
     public Asset FindAsset(int id) =>
-        _assets.FirstOrDefault(a => a.Id == id) ?? throw new GraphQLException($"No asset with id {id}.");
+        Assets.FirstOrDefault(a => a.Id == id) ?? throw new GraphQLException($"No asset with id {id}.");
 
     public UsageHistory[] UsageOfAsset(int assetId) =>
-        Locked(() => _usage.Where(h => h.AssetId == assetId).ToArray());
+        Locked(() => Usage.Where(h => h.AssetId == assetId).ToArray());
 
     public UsageHistory[] UsageOfUser(int userId) =>
-        Locked(() => _usage.Where(h => h.UserId == userId).ToArray());
+        Locked(() => Usage.Where(h => h.UserId == userId).ToArray());
 
     public Asset AssetById(int id) => Locked(() => FindAsset(id));
 }

@@ -55,28 +55,18 @@ namespace StrawberryShake
             IReadOnlyDictionary<string, object?>? files = null,
             RequestStrategy strategy = RequestStrategy.Default)
         {
-            Id = id;
+            // The id (document hash), files and strategy are taken for the generated calls; the
+            // transport sends the full document and uploads no files, so it reads none of them.
             Name = name ?? throw new ArgumentNullException(nameof(name));
             Document = document ?? throw new ArgumentNullException(nameof(document));
             Variables = variables;
-            Files = files;
-            Strategy = strategy;
         }
-
-        public string? Id { get; }
 
         public string Name { get; }
 
         public IDocument Document { get; }
 
         public IReadOnlyDictionary<string, object?>? Variables { get; }
-
-        /// <summary>
-        /// Files to upload, by variable path. The stand-in's transport does not upload files.
-        /// </summary>
-        public IReadOnlyDictionary<string, object?>? Files { get; }
-
-        public RequestStrategy Strategy { get; }
     }
 
     public interface IOperationRequestFactory
