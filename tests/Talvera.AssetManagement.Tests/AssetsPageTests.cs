@@ -83,6 +83,8 @@ public class AssetsPageTests : PageContext
         await Select(cut, "BC-1");
 
         // ActabyteID and Kind are required by the API's UpdateAssetInput.
+        await On(() => Button(cut, "Update Asset").Click());
+        await Eventually(() => Assert.Contains("Error: ActabyteID and Kind are required.", Messages));
         await On(() => cut.Find(".asset-details-container #ActabyteID").Change("A-1"));
         await On(() => cut.Find(".asset-details-container #Brand").Change("Dell"));
         await On(() => cut.Find(".asset-details-container #Location").Change("Utrecht"));
@@ -103,6 +105,8 @@ public class AssetsPageTests : PageContext
         var cut = await RenderPage();
         await Select(cut, "BC-1");
 
+        await On(() => Button(cut, "Assign").Click());
+        await Eventually(() => Assert.StartsWith("Error: ", Messages.Last()));
         await On(() => cut.Find("li.rz-dropdown-item[aria-label='Ann Smith']").Click());
         await On(() => Button(cut, "Assign").Click());
 
@@ -211,6 +215,7 @@ public class AssetsPageTests : PageContext
     /// </summary>
     [Theory]
     [InlineData("none", "0010")]
+    [InlineData("NullStatus", "0010")]
     [InlineData("Active", "0111")]
     [InlineData("Returned", "1011")]
     [InlineData("ReturnedNoDataBearer", "1101")]
@@ -235,6 +240,10 @@ public class AssetsPageTests : PageContext
         if (state == "InStock")
         {
             await Client.SetAssetStatusToInStock.ExecuteAsync(new SetAssetToInStockInput { Id = id });
+        }
+        if (state == "NullStatus")
+        {
+            Server.Store.Locked(() => { Server.Store.Usage.Add(new AssetManagementServer.UsageHistory { AssetId = id, Date = DateTime.UtcNow }); return 0; });
         }
         var cut = await RenderPage();
 

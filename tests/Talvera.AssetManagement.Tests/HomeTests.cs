@@ -62,6 +62,31 @@ public class HomeTests : PageContext
     }
 
     [Fact]
+    public async Task A_create_the_server_refuses_reports_its_error_and_selects_nobody()
+    {
+        await NewUser("Ann Smith");
+        Services.AddHttpClient("AssetManagement").AddHttpMessageHandler(() => new RefuseCreateUser());
+        var cut = await RenderWith("Ann Smith");
+
+        await On(() => Button(cut, "Add New User").Click());
+        await On(() => cut.Find("input.nice-input").Change("Carl Brown"));
+        await On(() => Button(cut, "Add").Click());
+
+        await Eventually(() => Assert.Equal("Error: User name is taken.", Messages.Last()));
+        await Eventually(() => Assert.Empty(cut.FindAll(".spinner-centered")));
+        Assert.Empty(cut.FindAll("tr.rz-data-row[aria-selected=true]"));
+    }
+
+    /// <summary>Answers the CreateUser mutation with a GraphQL error, as a server that rejects the name.</summary>
+    private sealed class RefuseCreateUser : DelegatingHandler
+    {
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken) =>
+            (await request.Content!.ReadAsStringAsync(cancellationToken)).Contains("\"operationName\":\"CreateUser\"")
+                ? new HttpResponseMessage { Content = new StringContent("{\"errors\":[{\"message\":\"User name is taken.\"}]}", System.Text.Encoding.UTF8, "application/json") }
+                : await base.SendAsync(request, cancellationToken);
+    }
+
+    [Fact]
     public async Task Selecting_a_user_lists_its_current_assets_and_opens_one()
     {
         var ann = await NewUser("Ann Smith");

@@ -20,6 +20,9 @@ public sealed class ServerHost : IAsyncDisposable
 
     public IAssetManagement Client => Services.GetRequiredService<IAssetManagement>();
 
+    /// <summary>The server's in-memory data, for states that no mutation makes.</summary>
+    public AssetManagementServer.Store Store => _app.Services.GetRequiredService<AssetManagementServer.Store>();
+
     public static async Task<ServerHost> StartAsync()
     {
         var host = new ServerHost();

@@ -202,6 +202,13 @@ public partial class AssetsPage : ComponentBase
 
         if (confirmed)
         {
+            // ActabyteID and Kind are required by the API's UpdateAssetInput, and the client throws
+            // rather than send them as null, so an asset stored without them is refused here.
+            if (UpdateAssetInput.ActabyteID is null || UpdateAssetInput.Kind is null)
+            {
+                await JSRuntime.InvokeVoidAsync("updateMessageContainer", "Error: ActabyteID and Kind are required.");
+                return;
+            }
             isLoading = true;
 
             // Render now so the spinner is visible while the mutation runs.
@@ -463,7 +470,7 @@ public partial class AssetsPage : ComponentBase
     {
         if (SelectedAsset?.CurrentUsageHistory?.Status != null &&
             SelectedAsset.CurrentUsageHistory.Status.Value.ToString() != "Returned" ||
-            SelectedAsset?.CurrentUsageHistory?.Status.Value.ToString() == "Returned" &&
+            SelectedAsset?.CurrentUsageHistory?.Status?.ToString() == "Returned" &&
             SelectedAsset.DataBearer == false)
         {
             return true;
@@ -492,7 +499,7 @@ public partial class AssetsPage : ComponentBase
                 return SelectedAsset.CurrentUsageHistory.Status.Value.ToString() != "Erased";
             }
         }
-        return SelectedAsset?.CurrentUsageHistory?.Status.Value.ToString() != "Erased";
+        return SelectedAsset?.CurrentUsageHistory?.Status?.ToString() != "Erased";
     }
 
     /// <summary>

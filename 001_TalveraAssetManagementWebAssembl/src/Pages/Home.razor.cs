@@ -138,12 +138,21 @@ public class Home : ComponentBase
 				// Render now so the spinner shows during the create and refetch calls.
 				StateHasChanged();
 
-				await Client.CreateUser.ExecuteAsync(name);
+				var createResult = await Client.CreateUser.ExecuteAsync(name);
+				if (createResult.IsErrorResult())
+				{
+					isLoading = false;
+					StateHasChanged();
+					var createErr = string.Join(", ", createResult.Errors.Select(e => e.Message));
+					await JSRuntime.InvokeVoidAsync("updateMessageContainer", $"Error: {createErr}");
+					return;
+				}
 				
 				var result = await Client.GetUsers.ExecuteAsync();
 				if (result.IsErrorResult())
 				{
 					isLoading = false;
+					StateHasChanged();
 					var err = string.Join(", ", result.Errors.Select(e => e.Message));
 					await JSRuntime.InvokeVoidAsync("updateMessageContainer", $"Error: {err}");
 					return;
