@@ -1,5 +1,5 @@
 // Stand-in for the asset-management API that the generated client in
-// 002_TalveraAssetManagementAPIClient talks to: a small HotChocolate server that keeps users,
+// Talvera.AssetManagement.API.Client talks to: a small HotChocolate server that keeps users,
 // assets and usage histories in memory.
 
 namespace AssetManagementServer;
