@@ -33,156 +33,156 @@ namespace Talvera.AssetManagement.API.Client
                 return null;
             }
 
-            if (!(runtimeValue is CreateAssetInput valueInputInfo &&
+            if (!(runtimeValue is CreateAssetInput valueInstance &&
                 runtimeValue is
                      global::Talvera.AssetManagement.API.Client.State.ICreateAssetInputInfo
-                         stateInfo))
+                         valueInfo))
             {
                 throw new ArgumentException("runtimeValue");
             }
 
-            var list = new List<KeyValuePair<string, object?>>();
-            if (stateInfo.IsBarcodeSet)
+            var fieldList = new List<KeyValuePair<string, object?>>();
+            if (valueInfo.IsBarcodeSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "barcode",
-                        FormatBarcode(valueInputInfo.Barcode)));
+                        FormatBarcode(valueInstance.Barcode)));
             }
-            if (stateInfo.IsActabyteIDSet)
+            if (valueInfo.IsActabyteIDSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "actabyteID",
-                        FormatActabyteID(valueInputInfo.ActabyteID)));
+                        FormatActabyteID(valueInstance.ActabyteID)));
             }
-            if (stateInfo.IsOwnerSet)
+            if (valueInfo.IsOwnerSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "owner",
-                        FormatOwner(valueInputInfo.Owner)));
+                        FormatOwner(valueInstance.Owner)));
             }
-            if (stateInfo.IsDeletedBySet)
+            if (valueInfo.IsDeletedBySet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "deletedBy",
-                        FormatDeletedBy(valueInputInfo.DeletedBy)));
+                        FormatDeletedBy(valueInstance.DeletedBy)));
             }
-            if (stateInfo.IsLocationSet)
+            if (valueInfo.IsLocationSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "location",
-                        FormatLocation(valueInputInfo.Location)));
+                        FormatLocation(valueInstance.Location)));
             }
-            if (stateInfo.IsDataBearerSet)
+            if (valueInfo.IsDataBearerSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "dataBearer",
-                        FormatDataBearer(valueInputInfo.DataBearer)));
+                        FormatDataBearer(valueInstance.DataBearer)));
             }
-            if (stateInfo.IsKindSet)
+            if (valueInfo.IsKindSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "kind",
-                        FormatKind(valueInputInfo.Kind)));
+                        FormatKind(valueInstance.Kind)));
             }
-            if (stateInfo.IsBrandSet)
+            if (valueInfo.IsBrandSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "brand",
-                        FormatBrand(valueInputInfo.Brand)));
+                        FormatBrand(valueInstance.Brand)));
             }
-            if (stateInfo.IsModelSet)
+            if (valueInfo.IsModelSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "model",
-                        FormatModel(valueInputInfo.Model)));
+                        FormatModel(valueInstance.Model)));
             }
-            if (stateInfo.IsSerialNumberSet)
+            if (valueInfo.IsSerialNumberSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "serialNumber",
-                        FormatSerialNumber(valueInputInfo.SerialNumber)));
+                        FormatSerialNumber(valueInstance.SerialNumber)));
             }
-            if (stateInfo.IsImeiNumberSet)
+            if (valueInfo.IsImeiNumberSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "imeiNumber",
-                        FormatImeiNumber(valueInputInfo.ImeiNumber)));
+                        FormatImeiNumber(valueInstance.ImeiNumber)));
             }
-            if (stateInfo.IsMobileNumberSet)
+            if (valueInfo.IsMobileNumberSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "mobileNumber",
-                        FormatMobileNumber(valueInputInfo.MobileNumber)));
+                        FormatMobileNumber(valueInstance.MobileNumber)));
             }
-            if (stateInfo.IsSimcardNumberSet)
+            if (valueInfo.IsSimcardNumberSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "simcardNumber",
-                        FormatSimcardNumber(valueInputInfo.SimcardNumber)));
+                        FormatSimcardNumber(valueInstance.SimcardNumber)));
             }
-            if (stateInfo.IsPukCodeSet)
+            if (valueInfo.IsPukCodeSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "pukCode",
-                        FormatPukCode(valueInputInfo.PukCode)));
+                        FormatPukCode(valueInstance.PukCode)));
             }
-            if (stateInfo.IsLicenseplateNumberSet)
+            if (valueInfo.IsLicenseplateNumberSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "licenseplateNumber",
-                        FormatLicenseplateNumber(valueInputInfo.LicenseplateNumber)));
+                        FormatLicenseplateNumber(valueInstance.LicenseplateNumber)));
             }
-            if (stateInfo.IsEnvironmentSet)
+            if (valueInfo.IsEnvironmentSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "environment",
-                        FormatEnvironment(valueInputInfo.Environment)));
+                        FormatEnvironment(valueInstance.Environment)));
             }
-            if (stateInfo.IsAdminRightsSet)
+            if (valueInfo.IsAdminRightsSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "adminRights",
-                        FormatAdminRights(valueInputInfo.AdminRights)));
+                        FormatAdminRights(valueInstance.AdminRights)));
             }
-            if (stateInfo.IsHandOverDocumentSet)
+            if (valueInfo.IsHandOverDocumentSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "handOverDocument",
-                        FormatHandOverDocument(valueInputInfo.HandOverDocument)));
+                        FormatHandOverDocument(valueInstance.HandOverDocument)));
             }
-            if (stateInfo.IsCommentsSet)
+            if (valueInfo.IsCommentsSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "comments",
-                        FormatComments(valueInputInfo.Comments)));
+                        FormatComments(valueInstance.Comments)));
             }
-            if (stateInfo.IsCurrentUsageHistorySet)
+            if (valueInfo.IsCurrentUsageHistorySet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "currentUsageHistory",
-                        FormatCurrentUsageHistory(valueInputInfo.CurrentUsageHistory)));
+                        FormatCurrentUsageHistory(valueInstance.CurrentUsageHistory)));
             }
-            return list;
+            return fieldList;
         }
 
         private object? FormatBarcode(string? input)

@@ -29,23 +29,23 @@ namespace Talvera.AssetManagement.API.Client
                 return null;
             }
 
-            if (!(runtimeValue is DeactivateUserInput valueInputInfo &&
+            if (!(runtimeValue is DeactivateUserInput valueInstance &&
                 runtimeValue is
                      global::Talvera.AssetManagement.API.Client.State.IDeactivateUserInputInfo
-                         stateInfo))
+                         valueInfo))
             {
                 throw new ArgumentException("runtimeValue");
             }
 
-            var list = new List<KeyValuePair<string, object?>>();
-            if (stateInfo.IsIdSet)
+            var fieldList = new List<KeyValuePair<string, object?>>();
+            if (valueInfo.IsIdSet)
             {
-                list.Add(
+                fieldList.Add(
                     new KeyValuePair<string, object?>(
                         "id",
-                        FormatId(valueInputInfo.Id)));
+                        FormatId(valueInstance.Id)));
             }
-            return list;
+            return fieldList;
         }
 
         private object? FormatId(int input)

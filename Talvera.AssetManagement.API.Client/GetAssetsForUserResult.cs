@@ -76,11 +76,11 @@ namespace Talvera.AssetManagement.API.Client
             unchecked
             {
                 int hashCode = 5;
-                foreach (IGetAssetsForUser_Users item_0 in Users)
+                foreach (IGetAssetsForUser_Users item in Users)
                 {
                     // Two equal users in the list cancel, so [u, u] hashes like an empty list
                     // while still comparing unequal to it.
-                    hashCode ^= 397 * item_0.GetHashCode();
+                    hashCode ^= 397 * item.GetHashCode();
                 }
                 return hashCode;
             }

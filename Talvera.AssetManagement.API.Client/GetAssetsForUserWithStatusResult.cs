@@ -84,11 +84,11 @@ namespace Talvera.AssetManagement.API.Client
             unchecked
             {
                 int hashCode = 5;
-                foreach (IGetAssetsForUserWithStatus_Usage item_0 in Usage)
+                foreach (IGetAssetsForUserWithStatus_Usage item in Usage)
                 {
                     // Two equal items in the list cancel each other, so [a, a] hashes like an
                     // empty list (5). These remain unequal under SequenceEqual.
-                    hashCode ^= 397 * item_0.GetHashCode();
+                    hashCode ^= 397 * item.GetHashCode();
                 }
                 return hashCode;
             }

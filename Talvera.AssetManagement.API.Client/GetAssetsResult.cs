@@ -77,10 +77,10 @@ namespace Talvera.AssetManagement.API.Client
             unchecked
             {
                 int hashCode = 5;
-                foreach (IGetAssets_Assets item_0 in Assets)
+                foreach (IGetAssets_Assets item in Assets)
                 {
                     // Duplicate equal assets cancel in pairs, so [a, a] hashes like [].
-                    hashCode ^= 397 * item_0.GetHashCode();
+                    hashCode ^= 397 * item.GetHashCode();
                 }
                 return hashCode;
             }

@@ -29,25 +29,25 @@ namespace Talvera.AssetManagement.API.Client
                 return null;
             }
 
-            if (runtimeValue is not UnassignAssetFromUserInput runtimeType ||
-                runtimeValue is not IUnassignAssetFromUserInputInfo __info)
+            if (runtimeValue is not UnassignAssetFromUserInput valueInstance ||
+                runtimeValue is not IUnassignAssetFromUserInputInfo valueInfo)
             {
                 throw new ArgumentException("runtimeValue");
             }
 
-            var __fields = new List<KeyValuePair<string, object?>>();
+            var fieldList = new List<KeyValuePair<string, object?>>();
 
-            if (__info.IsUserIdSet)
+            if (valueInfo.IsUserIdSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("userId", FormatUserId(runtimeType.UserId)));
+                fieldList.Add(new KeyValuePair<string, object?>("userId", FormatUserId(valueInstance.UserId)));
             }
 
-            if (__info.IsAssetIdSet)
+            if (valueInfo.IsAssetIdSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("assetId", FormatAssetId(runtimeType.AssetId)));
+                fieldList.Add(new KeyValuePair<string, object?>("assetId", FormatAssetId(valueInstance.AssetId)));
             }
 
-            return __fields;
+            return fieldList;
         }
 
         private object? FormatUserId(Int32 input)

@@ -97,67 +97,67 @@ namespace Talvera.AssetManagement.API.Client
 
         public override int GetHashCode()
         {
-            int _hash = 5;
-            _hash ^= 397 * Id.GetHashCode();
-            _hash ^= 397 * ActabyteID.GetHashCode();
+            int hash = 5;
+            hash ^= 397 * Id.GetHashCode();
+            hash ^= 397 * ActabyteID.GetHashCode();
             if (Owner is not null)
             {
-                _hash ^= 397 * Owner.GetHashCode();
+                hash ^= 397 * Owner.GetHashCode();
             }
             if (Location is not null)
             {
-                _hash ^= 397 * Location.GetHashCode();
+                hash ^= 397 * Location.GetHashCode();
             }
-            _hash ^= 397 * Kind.GetHashCode();
+            hash ^= 397 * Kind.GetHashCode();
             if (Brand is not null)
             {
-                _hash ^= 397 * Brand.GetHashCode();
+                hash ^= 397 * Brand.GetHashCode();
             }
             if (Model is not null)
             {
-                _hash ^= 397 * Model.GetHashCode();
+                hash ^= 397 * Model.GetHashCode();
             }
             if (SerialNumber is not null)
             {
-                _hash ^= 397 * SerialNumber.GetHashCode();
+                hash ^= 397 * SerialNumber.GetHashCode();
             }
             if (ImeiNumber is not null)
             {
-                _hash ^= 397 * ImeiNumber.GetHashCode();
+                hash ^= 397 * ImeiNumber.GetHashCode();
             }
             if (MobileNumber is not null)
             {
-                _hash ^= 397 * MobileNumber.GetHashCode();
+                hash ^= 397 * MobileNumber.GetHashCode();
             }
             if (SimcardNumber is not null)
             {
-                _hash ^= 397 * SimcardNumber.GetHashCode();
+                hash ^= 397 * SimcardNumber.GetHashCode();
             }
             if (PukCode is not null)
             {
-                _hash ^= 397 * PukCode.GetHashCode();
+                hash ^= 397 * PukCode.GetHashCode();
             }
             if (LicenseplateNumber is not null)
             {
-                _hash ^= 397 * LicenseplateNumber.GetHashCode();
+                hash ^= 397 * LicenseplateNumber.GetHashCode();
             }
             if (Environment is not null)
             {
-                _hash ^= 397 * Environment.GetHashCode();
+                hash ^= 397 * Environment.GetHashCode();
             }
             if (AdminRights is not null)
             {
-                _hash ^= 397 * AdminRights.GetHashCode();
+                hash ^= 397 * AdminRights.GetHashCode();
             }
             if (HandOverDocument.HasValue)
             {
-                _hash ^= 397 * HandOverDocument.GetHashCode();
+                hash ^= 397 * HandOverDocument.GetHashCode();
             }
             if (Comments is not null)
             {
-                _hash ^= 397 * Comments.GetHashCode();
+                hash ^= 397 * Comments.GetHashCode();
             }
-            return _hash;
+            return hash;
         }
 
         /// <summary>

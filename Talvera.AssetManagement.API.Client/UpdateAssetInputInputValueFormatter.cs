@@ -33,100 +33,100 @@ namespace Talvera.AssetManagement.API.Client
                 return null;
             }
 
-            if (runtimeValue is not UpdateAssetInput runtimeType ||
-                runtimeValue is not IUpdateAssetInputInfo __info)
+            if (runtimeValue is not UpdateAssetInput valueInstance ||
+                runtimeValue is not IUpdateAssetInputInfo valueInfo)
             {
                 throw new ArgumentException("runtimeValue");
             }
 
-            var __fields = new List<KeyValuePair<string, object?>>();
+            var fieldList = new List<KeyValuePair<string, object?>>();
 
-            if (__info.IsIdSet)
+            if (valueInfo.IsIdSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("id", FormatId(runtimeType.Id)));
+                fieldList.Add(new KeyValuePair<string, object?>("id", FormatId(valueInstance.Id)));
             }
 
-            if (__info.IsActabyteIDSet)
+            if (valueInfo.IsActabyteIDSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("actabyteID", FormatActabyteID(runtimeType.ActabyteID)));
+                fieldList.Add(new KeyValuePair<string, object?>("actabyteID", FormatActabyteID(valueInstance.ActabyteID)));
             }
 
-            if (__info.IsOwnerSet)
+            if (valueInfo.IsOwnerSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("owner", FormatOwner(runtimeType.Owner)));
+                fieldList.Add(new KeyValuePair<string, object?>("owner", FormatOwner(valueInstance.Owner)));
             }
 
-            if (__info.IsLocationSet)
+            if (valueInfo.IsLocationSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("location", FormatLocation(runtimeType.Location)));
+                fieldList.Add(new KeyValuePair<string, object?>("location", FormatLocation(valueInstance.Location)));
             }
 
-            if (__info.IsKindSet)
+            if (valueInfo.IsKindSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("kind", FormatKind(runtimeType.Kind)));
+                fieldList.Add(new KeyValuePair<string, object?>("kind", FormatKind(valueInstance.Kind)));
             }
 
-            if (__info.IsBrandSet)
+            if (valueInfo.IsBrandSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("brand", FormatBrand(runtimeType.Brand)));
+                fieldList.Add(new KeyValuePair<string, object?>("brand", FormatBrand(valueInstance.Brand)));
             }
 
-            if (__info.IsModelSet)
+            if (valueInfo.IsModelSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("model", FormatModel(runtimeType.Model)));
+                fieldList.Add(new KeyValuePair<string, object?>("model", FormatModel(valueInstance.Model)));
             }
 
-            if (__info.IsSerialNumberSet)
+            if (valueInfo.IsSerialNumberSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("serialNumber", FormatSerialNumber(runtimeType.SerialNumber)));
+                fieldList.Add(new KeyValuePair<string, object?>("serialNumber", FormatSerialNumber(valueInstance.SerialNumber)));
             }
 
-            if (__info.IsImeiNumberSet)
+            if (valueInfo.IsImeiNumberSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("imeiNumber", FormatImeiNumber(runtimeType.ImeiNumber)));
+                fieldList.Add(new KeyValuePair<string, object?>("imeiNumber", FormatImeiNumber(valueInstance.ImeiNumber)));
             }
 
-            if (__info.IsMobileNumberSet)
+            if (valueInfo.IsMobileNumberSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("mobileNumber", FormatMobileNumber(runtimeType.MobileNumber)));
+                fieldList.Add(new KeyValuePair<string, object?>("mobileNumber", FormatMobileNumber(valueInstance.MobileNumber)));
             }
 
-            if (__info.IsSimcardNumberSet)
+            if (valueInfo.IsSimcardNumberSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("simcardNumber", FormatSimcardNumber(runtimeType.SimcardNumber)));
+                fieldList.Add(new KeyValuePair<string, object?>("simcardNumber", FormatSimcardNumber(valueInstance.SimcardNumber)));
             }
 
-            if (__info.IsPukCodeSet)
+            if (valueInfo.IsPukCodeSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("pukCode", FormatPukCode(runtimeType.PukCode)));
+                fieldList.Add(new KeyValuePair<string, object?>("pukCode", FormatPukCode(valueInstance.PukCode)));
             }
 
-            if (__info.IsLicenseplateNumberSet)
+            if (valueInfo.IsLicenseplateNumberSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("licenseplateNumber", FormatLicenseplateNumber(runtimeType.LicenseplateNumber)));
+                fieldList.Add(new KeyValuePair<string, object?>("licenseplateNumber", FormatLicenseplateNumber(valueInstance.LicenseplateNumber)));
             }
 
-            if (__info.IsEnvironmentSet)
+            if (valueInfo.IsEnvironmentSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("environment", FormatEnvironment(runtimeType.Environment)));
+                fieldList.Add(new KeyValuePair<string, object?>("environment", FormatEnvironment(valueInstance.Environment)));
             }
 
-            if (__info.IsAdminRightsSet)
+            if (valueInfo.IsAdminRightsSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("adminRights", FormatAdminRights(runtimeType.AdminRights)));
+                fieldList.Add(new KeyValuePair<string, object?>("adminRights", FormatAdminRights(valueInstance.AdminRights)));
             }
 
-            if (__info.IsHandOverDocumentSet)
+            if (valueInfo.IsHandOverDocumentSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("handOverDocument", FormatHandOverDocument(runtimeType.HandOverDocument)));
+                fieldList.Add(new KeyValuePair<string, object?>("handOverDocument", FormatHandOverDocument(valueInstance.HandOverDocument)));
             }
 
-            if (__info.IsCommentsSet)
+            if (valueInfo.IsCommentsSet)
             {
-                __fields.Add(new KeyValuePair<string, object?>("comments", FormatComments(runtimeType.Comments)));
+                fieldList.Add(new KeyValuePair<string, object?>("comments", FormatComments(valueInstance.Comments)));
             }
 
-            return __fields;
+            return fieldList;
         }
 
         // Int

@@ -18,13 +18,13 @@ namespace Talvera.AssetManagement.API.Client.State
         protected override global::StrawberryShake.IOperationResultDataFactory<global::Talvera.AssetManagement.API.Client.IAssignAssetToUserResult> ResultDataFactory { get; }
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {
-            var entityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
+            var updatedEntityIds = new global::System.Collections.Generic.HashSet<global::StrawberryShake.EntityId>();
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null;
             _entityStore.Update(session =>
             {
                 snapshot = session.CurrentSnapshot;
             });
-            return new global::Talvera.AssetManagement.API.Client.State.AssignAssetToUserResultInfo(Deserialize_IAssignAssetToUser_AssignAssetToUser(obj.GetPropertyOrNull("assignAssetToUser")), entityIds, snapshot.Version);
+            return new global::Talvera.AssetManagement.API.Client.State.AssignAssetToUserResultInfo(Deserialize_IAssignAssetToUser_AssignAssetToUser(obj.GetPropertyOrNull("assignAssetToUser")), updatedEntityIds, snapshot.Version);
         }
         
         private global::Talvera.AssetManagement.API.Client.State.AssetEntityData? Deserialize_IAssignAssetToUser_AssignAssetToUser(global::System.Text.Json.JsonElement? obj)
@@ -37,11 +37,11 @@ namespace Talvera.AssetManagement.API.Client.State
             {
                 return null;
             }
-            global::System.String? __typename = obj.Value.GetProperty("__typename").GetString();
-            switch (__typename)
+            global::System.String? typeName = obj.Value.GetProperty("__typename").GetString();
+            switch (typeName)
             {
                 case "AssetEntity":
-                    return new global::Talvera.AssetManagement.API.Client.State.AssetEntityData(__typename, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")));
+                    return new global::Talvera.AssetManagement.API.Client.State.AssetEntityData(typeName, Deserialize_NonNullableInt32(obj.GetPropertyOrNull("id")));
                 default:
                             throw new global::System.NotSupportedException();
             }
@@ -57,7 +57,7 @@ namespace Talvera.AssetManagement.API.Client.State
             {
                 throw new global::System.ArgumentNullException();
             }
-            return this._intParser.Parse(obj.Value.GetInt32());
+            return _intParser.Parse(obj.Value.GetInt32());
         }
     }
 }

@@ -12,9 +12,9 @@ namespace Talvera.AssetManagement.API.Client.State
         public global::Talvera.AssetManagement.API.Client.GetAssetsForUserResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            if(dataInfo is GetAssetsForUserResultInfo cast)
+            if(dataInfo is GetAssetsForUserResultInfo resultInfo)
             {
-                return new GetAssetsForUserResult(MapNonNullableIGetAssetsForUser_UsersNonNullableArray(cast.Users, snapshot));
+                return new GetAssetsForUserResult(MapNonNullableIGetAssetsForUser_UsersNonNullableArray(resultInfo.Users, snapshot));
             }
             throw new global::System.ArgumentException("GetAssetsForUserResultInfo expected.");
         }

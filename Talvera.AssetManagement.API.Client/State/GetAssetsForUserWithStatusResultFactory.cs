@@ -12,9 +12,9 @@ namespace Talvera.AssetManagement.API.Client.State
         public global::Talvera.AssetManagement.API.Client.GetAssetsForUserWithStatusResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            if(dataInfo is GetAssetsForUserWithStatusResultInfo cast)
+            if(dataInfo is GetAssetsForUserWithStatusResultInfo resultInfo)
             {
-                return new GetAssetsForUserWithStatusResult(MapNonNullableIGetAssetsForUserWithStatus_UsageNonNullableArray(cast.Usage, snapshot));
+                return new GetAssetsForUserWithStatusResult(MapNonNullableIGetAssetsForUserWithStatus_UsageNonNullableArray(resultInfo.Usage, snapshot));
             }
             throw new global::System.ArgumentException("GetAssetsForUserWithStatusResultInfo expected.");
         }

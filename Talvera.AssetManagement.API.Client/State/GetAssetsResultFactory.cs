@@ -12,9 +12,9 @@ namespace Talvera.AssetManagement.API.Client.State
         public global::Talvera.AssetManagement.API.Client.GetAssetsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            if(dataInfo is GetAssetsResultInfo cast)
+            if(dataInfo is GetAssetsResultInfo resultInfo)
             {
-                return new GetAssetsResult(MapNonNullableIGetAssets_AssetsNonNullableArray(cast.Assets, snapshot));
+                return new GetAssetsResult(MapNonNullableIGetAssets_AssetsNonNullableArray(resultInfo.Assets, snapshot));
             }
             throw new global::System.ArgumentException("GetAssetsResultInfo expected.");
         }

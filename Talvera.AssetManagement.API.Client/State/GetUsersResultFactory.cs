@@ -12,9 +12,9 @@ namespace Talvera.AssetManagement.API.Client.State
         public global::Talvera.AssetManagement.API.Client.GetUsersResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            if(dataInfo is GetUsersResultInfo cast)
+            if(dataInfo is GetUsersResultInfo resultInfo)
             {
-                return new GetUsersResult(MapNonNullableIGetUsers_UsersNonNullableArray(cast.Users, snapshot));
+                return new GetUsersResult(MapNonNullableIGetUsers_UsersNonNullableArray(resultInfo.Users, snapshot));
             }
             throw new global::System.ArgumentException("GetUsersResultInfo expected.");
         }

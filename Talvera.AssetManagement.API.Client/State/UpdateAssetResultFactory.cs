@@ -12,9 +12,9 @@ namespace Talvera.AssetManagement.API.Client.State
         public global::Talvera.AssetManagement.API.Client.UpdateAssetResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             snapshot ??= _entityStore.CurrentSnapshot;
-            if(dataInfo is UpdateAssetResultInfo cast)
+            if(dataInfo is UpdateAssetResultInfo resultInfo)
             {
-                return new UpdateAssetResult(MapIUpdateAsset_UpdateAsset(cast.UpdateAsset, snapshot));
+                return new UpdateAssetResult(MapIUpdateAsset_UpdateAsset(resultInfo.UpdateAsset, snapshot));
             }
             throw new global::System.ArgumentException("UpdateAssetResultInfo expected.");
         }
