@@ -58,7 +58,7 @@ namespace Talvera.AssetManagement.API.Client
         /// <summary>
         /// Gets the name of this client.
         /// </summary>
-        public static   string ClientName  => "AssetManagement";
+        public static string ClientName => "AssetManagement";
 
         /// <summary>
         /// Describes the operation {AssignAssetToUser}.

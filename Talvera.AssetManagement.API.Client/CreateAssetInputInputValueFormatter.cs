@@ -196,7 +196,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatActabyteID(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -204,7 +205,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatOwner(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -212,7 +214,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatDeletedBy(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -220,7 +223,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatLocation(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -228,7 +232,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatDataBearer(bool? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -236,7 +241,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatKind(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -244,7 +250,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatBrand(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -252,7 +259,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatModel(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -260,7 +268,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatSerialNumber(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -268,7 +277,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatImeiNumber(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -276,7 +286,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatMobileNumber(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -284,7 +295,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatSimcardNumber(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -292,7 +304,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatPukCode(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -300,7 +313,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatLicenseplateNumber(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -308,7 +322,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatEnvironment(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -316,7 +331,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatAdminRights(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -324,7 +340,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatHandOverDocument(bool? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -332,7 +349,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatComments(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }
@@ -340,7 +358,8 @@ namespace Talvera.AssetManagement.API.Client
         }
 
         private object? FormatCurrentUsageHistory(string? input)
-        {            if (input is null)
+        {
+            if (input is null)
             {
                 return input;
             }

@@ -186,91 +186,91 @@ namespace Talvera.AssetManagement.API.Client
                 var hashCode = 5;
                 // An int hashes to its own value. For example, Id 2 gives 397 * 2 = 794, and 5 ^
                 // 794 = 799.
-                hashCode ^= ((397 * Id.GetHashCode()));
+                hashCode ^= 397 * Id.GetHashCode();
                 // A null field is skipped, so it adds nothing to the hash. String hashes are
                 // randomized for each process in .NET, so this value must not be stored or
                 // compared across runs.
                 if (Barcode is not null)
                 {
-                    hashCode ^= ((397 * Barcode.GetHashCode()));
+                    hashCode ^= 397 * Barcode.GetHashCode();
                 }
 
                 if (ActabyteID is not null)
                 {
-                    hashCode ^= ((397 * ActabyteID.GetHashCode()));
+                    hashCode ^= 397 * ActabyteID.GetHashCode();
                 }
 
                 if (Owner is not null)
                 {
-                    hashCode ^= ((397 * Owner.GetHashCode()));
+                    hashCode ^= 397 * Owner.GetHashCode();
                 }
 
                 if (DeletedBy is not null)
                 {
-                    hashCode ^= ((397 * DeletedBy.GetHashCode()));
+                    hashCode ^= 397 * DeletedBy.GetHashCode();
                 }
 
                 if (Location is not null)
                 {
-                    hashCode ^= ((397 * Location.GetHashCode()));
+                    hashCode ^= 397 * Location.GetHashCode();
                 }
 
                 // A bool hashes to 1 or 0. So true XORs in 397, and false leaves the hash
                 // unchanged.
-                hashCode ^= ((397 * DataBearer.GetHashCode()));
+                hashCode ^= 397 * DataBearer.GetHashCode();
                 if (Kind is not null)
                 {
-                    hashCode ^= ((397 * Kind.GetHashCode()));
+                    hashCode ^= 397 * Kind.GetHashCode();
                 }
 
                 if (Brand is not null)
                 {
-                    hashCode ^= ((397 * Brand.GetHashCode()));
+                    hashCode ^= 397 * Brand.GetHashCode();
                 }
 
                 if (Model is not null)
                 {
-                    hashCode ^= ((397 * Model.GetHashCode()));
+                    hashCode ^= 397 * Model.GetHashCode();
                 }
 
                 if (SerialNumber is not null)
                 {
-                    hashCode ^= ((397 * SerialNumber.GetHashCode()));
+                    hashCode ^= 397 * SerialNumber.GetHashCode();
                 }
 
                 if (ImeiNumber is not null)
                 {
-                    hashCode ^= ((397 * ImeiNumber.GetHashCode()));
+                    hashCode ^= 397 * ImeiNumber.GetHashCode();
                 }
 
                 if (MobileNumber is not null)
                 {
-                    hashCode ^= ((397 * MobileNumber.GetHashCode()));
+                    hashCode ^= 397 * MobileNumber.GetHashCode();
                 }
 
                 if (SimcardNumber is not null)
                 {
-                    hashCode ^= ((397 * SimcardNumber.GetHashCode()));
+                    hashCode ^= 397 * SimcardNumber.GetHashCode();
                 }
 
                 if (PukCode is not null)
                 {
-                    hashCode ^= ((397 * PukCode.GetHashCode()));
+                    hashCode ^= 397 * PukCode.GetHashCode();
                 }
 
                 if (LicenseplateNumber is not null)
                 {
-                    hashCode ^= ((397 * LicenseplateNumber.GetHashCode()));
+                    hashCode ^= 397 * LicenseplateNumber.GetHashCode();
                 }
 
                 if (Environment is not null)
                 {
-                    hashCode ^= ((397 * Environment.GetHashCode()));
+                    hashCode ^= 397 * Environment.GetHashCode();
                 }
 
                 if (AdminRights is not null)
                 {
-                    hashCode ^= ((397 * AdminRights.GetHashCode()));
+                    hashCode ^= 397 * AdminRights.GetHashCode();
                 }
 
                 // A null HandOverDocument and false both leave the hash unchanged. The two
@@ -278,12 +278,12 @@ namespace Talvera.AssetManagement.API.Client
                 // hashes do not have to mean equal values.
                 if (HandOverDocument is not null)
                 {
-                    hashCode ^= ((397 * HandOverDocument.GetHashCode()));
+                    hashCode ^= 397 * HandOverDocument.GetHashCode();
                 }
 
                 if (Comments is not null)
                 {
-                    hashCode ^= ((397 * Comments.GetHashCode()));
+                    hashCode ^= 397 * Comments.GetHashCode();
                 }
 
                 return hashCode;

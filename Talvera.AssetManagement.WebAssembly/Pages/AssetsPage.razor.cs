@@ -122,7 +122,7 @@ public partial class AssetsPage : ComponentBase
         SelectedAsset = null; // Verwijder de geselecteerde asset
 
         // Haal de selectie weg in de RadzenGrid
-        AssetGrid?.SelectRow((IGetAssets_Assets?)null);
+        AssetGrid?.SelectRow(null);
     }
 
     /// <summary>

@@ -56,8 +56,7 @@ public class Home : ComponentBase
 		if (yes)
 		{
 			isLoading = true;
-			var selectedId = SelectedUser.Id;
-			var input = new DeactivateUserInput { Id = selectedId };
+			var input = new DeactivateUserInput { Id = SelectedUser.Id };
 
 			var result = await Client.DeactivateUser.ExecuteAsync(input);
 			if (result.IsErrorResult())
@@ -194,7 +193,7 @@ public class Home : ComponentBase
 			{
 				// Users are matched by Id because FetchUsers returns new row objects, and the grid
 				// selection must point at one of those.
-				var user = Users?.FirstOrDefault(user => user.Id == (selectedId.Value));
+				var user = Users?.FirstOrDefault(user => user.Id == selectedId.Value);
 				if (user is not null)
 				{
 					await UserGrid.SelectRow(user);
@@ -208,8 +207,7 @@ public class Home : ComponentBase
 
 	private void OnUserAssetRowSelect(IGetAssetsForUser_Users_UsageHistories_Asset asset)
 	{
-		var assetId = asset.Id;
-		NavigationManager.NavigateTo($"/Assets/{assetId}");
+		NavigationManager.NavigateTo($"/Assets/{asset.Id}");
 	}
 
 	protected override void BuildRenderTree(RenderTreeBuilder builder)
@@ -248,7 +246,7 @@ public class Home : ComponentBase
 			columns.AddComponentParameter(24, "Filterable", true);
 			// The grid starts filtered to active users. Inactive ones appear only after the filter
 			// is changed.
-			columns.AddComponentParameter(25, "FilterValue", (object)true);
+			columns.AddComponentParameter(25, "FilterValue", true);
 			columns.AddComponentParameter(26, "Sortable", true);
 			columns.CloseComponent();
 		}));
