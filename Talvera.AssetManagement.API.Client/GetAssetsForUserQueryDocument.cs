@@ -30,7 +30,7 @@ namespace Talvera.AssetManagement.API.Client
         public global::StrawberryShake.OperationKind Kind => global::StrawberryShake.OperationKind.Query;
 
         /// <summary>
-        /// The query text as UTF-8 bytes. A new array is created each time this is read.
+        /// The query text as UTF-8 bytes.
         /// </summary>
         public global::System.ReadOnlySpan<byte> Body => new byte[]
         {

@@ -90,7 +90,7 @@ namespace Talvera.AssetManagement.API.Client
             unchecked
             {
                 int hashCode = 5;
-                // AssetId always contributes, even when it is 0. Because int.GetHashCode returns
+                // AssetId is hashed with no null check. Because int.GetHashCode returns
                 // the value, 397 * 0 = 0, so an id of 0 adds nothing.
                 hashCode ^= 397 * AssetId.GetHashCode();
                 // Null dates are skipped, matching Equals, where two missing dates are equal.
@@ -100,8 +100,7 @@ namespace Talvera.AssetManagement.API.Client
                     // different offsets hash alike. This is consistent with Equals.
                     hashCode ^= 397 * Date.GetHashCode();
                 }
-                // The nested asset's hash is folded in, so a change to any asset field changes
-                // this hash too.
+                // The nested asset's hash is folded in.
                 hashCode ^= 397 * Asset.GetHashCode();
                 
                 return hashCode;

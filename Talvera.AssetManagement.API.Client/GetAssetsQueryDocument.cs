@@ -31,7 +31,7 @@ namespace Talvera.AssetManagement.API.Client
         public global::StrawberryShake.OperationKind Kind => global::StrawberryShake.OperationKind.Query;
 
         /// <summary>
-        /// The query text as UTF-8 bytes, freshly allocated on each read.
+        /// The query text as UTF-8 bytes.
         /// </summary>
         public global::System.ReadOnlySpan<byte> Body => new byte[]
         {

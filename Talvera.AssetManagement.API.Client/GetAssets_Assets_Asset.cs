@@ -262,8 +262,7 @@ namespace Talvera.AssetManagement.API.Client
                 // equal.
                 if (CurrentUsageHistory != null)
                 {
-                    // The nested hash is folded in, so status or date changes alter the asset's
-                    // hash.
+                    // The nested hash is folded in.
                     hashCode ^= 397 * CurrentUsageHistory.GetHashCode();
                 }
                 

@@ -871,8 +871,8 @@ namespace Talvera.AssetManagement.API.Client.State
         bool IsDeletedBySet { get; }
         bool IsLocationSet { get; }
         /// <summary>
-        /// DataBearer is a bool, so without this flag a value that was never assigned could not be
-        /// told apart from false.
+        /// DataBearer is a bool?, so without this flag a value that was never assigned could not be
+        /// told apart from null.
         /// </summary>
         bool IsDataBearerSet { get; }
         bool IsKindSet { get; }

@@ -31,8 +31,7 @@ namespace Talvera.AssetManagement.API.Client
         public global::StrawberryShake.OperationKind Kind => global::StrawberryShake.OperationKind.Mutation;
 
         /// <summary>
-        /// The operation text as UTF-8 bytes. Each read allocates a new array, so callers holding a
-        /// span do not share storage.
+        /// The operation text as UTF-8 bytes.
         /// </summary>
         public global::System.ReadOnlySpan<byte> Body => new byte[]
         {

@@ -429,7 +429,7 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<global::Talvera.AssetManagement.API.Client.GetUsersQuery>();
             services.AddSingleton<global::Talvera.AssetManagement.API.Client.IGetUsersQuery>(sp => sp.GetRequiredService<global::Talvera.AssetManagement.API.Client.GetUsersQuery>());
 
-               // Used by the entity store and the store accessor to turn entity ids to and from
+               // Used by the result builders and the store accessor to turn entity ids to and from
                // their serialized form; there is exactly one registration.
                services.AddSingleton<global::StrawberryShake.IEntityIdSerializer, global::Talvera.AssetManagement.API.Client.State.AssetManagementEntityIdFactory>();
             
